@@ -21,7 +21,7 @@ namespace VoiceToText
 
         private void Voice_To_Text_FormClosing(object sender, FormClosingEventArgs e)
         {
-
+            voice.Dispose();
         }
 
         private void Convertion_Click(object sender, EventArgs e)

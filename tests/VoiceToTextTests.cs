@@ -114,6 +114,17 @@ namespace VoiceToText.Tests
         }
 
         [Fact]
+        public void ClosingTheFormCancelsTheQueuedReadings()
+        {
+            string folder = SpeechFolder();
+            var form = Open(string.Concat(Enumerable.Repeat("A long text to read. ", 500)));
+            Click(form, "Convertion");
+            Click(form, "Convertion");
+            form.Close();
+            Assert.Equal(0, Reading(folder, 2, tries: 30));
+        }
+
+        [Fact]
         public void PauseHoldsTheReadingUntilResume()
         {
             string folder = SpeechFolder();

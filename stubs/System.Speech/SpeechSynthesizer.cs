@@ -1,6 +1,7 @@
 // Stand-in for System.Speech, which Mono lacks: a SpeechSynthesizer with only the members that
 // Voice_To_Text calls. Each text is read by Debian's espeak-ng, aloud, or into speech1.wav,
-// speech2.wav, ... in the folder that the environment variable SPEECH_OUT names.
+// speech2.wav, ... in the folder that the environment variable SPEECH_OUT names. Dispose drops the
+// queue and stops the reading in progress.
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -8,11 +9,12 @@ using System.Threading;
 
 namespace System.Speech.Synthesis
 {
-    public class SpeechSynthesizer
+    public class SpeechSynthesizer : IDisposable
     {
         readonly Queue<string> queue = new Queue<string>();
-        bool paused;
+        bool paused, disposed;
         int readings;
+        Process reading;
 
         public SpeechSynthesizer()
         {
@@ -43,6 +45,18 @@ namespace System.Speech.Synthesis
             }
         }
 
+        public void Dispose()
+        {
+            lock (queue)
+            {
+                disposed = true;
+                queue.Clear();
+                Monitor.PulseAll(queue);
+                if (reading != null && !reading.HasExited)
+                    reading.Kill();
+            }
+        }
+
         void ReadQueue()
         {
             while (true)
@@ -50,8 +64,10 @@ namespace System.Speech.Synthesis
                 string text;
                 lock (queue)
                 {
-                    while (paused || queue.Count == 0)
+                    while (!disposed && (paused || queue.Count == 0))
                         Monitor.Wait(queue);
+                    if (disposed)
+                        return;
                     text = queue.Dequeue();
                 }
                 Read(text);
@@ -65,12 +81,22 @@ namespace System.Speech.Synthesis
             readings++;
             if (!string.IsNullOrEmpty(folder))
                 start.Arguments += " -w \"" + Path.Combine(folder, "speech" + readings + ".wav") + "\"";
-            using (Process espeak = Process.Start(start))
+            lock (queue)
             {
-                espeak.StandardInput.Write(text);
-                espeak.StandardInput.Close();
-                espeak.WaitForExit();
+                if (disposed)
+                    return;
+                reading = Process.Start(start);
             }
+            try
+            {
+                reading.StandardInput.Write(text);
+                reading.StandardInput.Close();
+            }
+            catch (IOException) when (disposed)
+            {
+                // Dispose stopped espeak-ng before it took the whole text.
+            }
+            reading.WaitForExit();
         }
     }
 }
