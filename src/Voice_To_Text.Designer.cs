@@ -73,7 +73,7 @@ namespace VoiceToText
             this.SaveBtn.TabIndex = 9;
             this.SaveBtn.Text = "Save";
             this.SaveBtn.UseVisualStyleBackColor = true;
-            this.SaveBtn.Click += new System.EventHandler(this.button1_Click);
+            this.SaveBtn.Click += new System.EventHandler(this.SaveBtn_Click);
             // 
             // resumeBtn
             // 
@@ -83,7 +83,7 @@ namespace VoiceToText
             this.resumeBtn.TabIndex = 8;
             this.resumeBtn.Text = "Resume";
             this.resumeBtn.UseVisualStyleBackColor = true;
-            this.resumeBtn.Click += new System.EventHandler(this.button2_Click);
+            this.resumeBtn.Click += new System.EventHandler(this.resumeBtn_Click);
             // 
             // Voice_To_Text
             // 

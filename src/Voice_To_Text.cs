@@ -53,7 +53,7 @@ namespace VoiceToText
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void resumeBtn_Click(object sender, EventArgs e)
         {
             try
             {
@@ -65,7 +65,7 @@ namespace VoiceToText
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void SaveBtn_Click(object sender, EventArgs e)
         {
             try
             {
