@@ -28,22 +28,22 @@ namespace VoiceToText
         /// </summary>
         private void InitializeComponent()
         {
-            this.Convertion = new System.Windows.Forms.Button();
+            this.startBtn = new System.Windows.Forms.Button();
             this.textBoxResult = new System.Windows.Forms.TextBox();
-            this.Conversion_Stop = new System.Windows.Forms.Button();
+            this.pauseBtn = new System.Windows.Forms.Button();
             this.SaveBtn = new System.Windows.Forms.Button();
             this.resumeBtn = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // Convertion
+            // startBtn
             // 
-            this.Convertion.Location = new System.Drawing.Point(714, 589);
-            this.Convertion.Name = "Convertion";
-            this.Convertion.Size = new System.Drawing.Size(118, 47);
-            this.Convertion.TabIndex = 3;
-            this.Convertion.Text = "Start";
-            this.Convertion.UseVisualStyleBackColor = true;
-            this.Convertion.Click += new System.EventHandler(this.Convertion_Click);
+            this.startBtn.Location = new System.Drawing.Point(714, 589);
+            this.startBtn.Name = "startBtn";
+            this.startBtn.Size = new System.Drawing.Size(118, 47);
+            this.startBtn.TabIndex = 3;
+            this.startBtn.Text = "Start";
+            this.startBtn.UseVisualStyleBackColor = true;
+            this.startBtn.Click += new System.EventHandler(this.startBtn_Click);
             // 
             // textBoxResult
             // 
@@ -55,15 +55,15 @@ namespace VoiceToText
             this.textBoxResult.Size = new System.Drawing.Size(1284, 475);
             this.textBoxResult.TabIndex = 6;
             // 
-            // Conversion_Stop
+            // pauseBtn
             // 
-            this.Conversion_Stop.Location = new System.Drawing.Point(864, 589);
-            this.Conversion_Stop.Name = "Conversion_Stop";
-            this.Conversion_Stop.Size = new System.Drawing.Size(118, 47);
-            this.Conversion_Stop.TabIndex = 7;
-            this.Conversion_Stop.Text = "Pause";
-            this.Conversion_Stop.UseVisualStyleBackColor = true;
-            this.Conversion_Stop.Click += new System.EventHandler(this.Conversion_Stop_Click);
+            this.pauseBtn.Location = new System.Drawing.Point(864, 589);
+            this.pauseBtn.Name = "pauseBtn";
+            this.pauseBtn.Size = new System.Drawing.Size(118, 47);
+            this.pauseBtn.TabIndex = 7;
+            this.pauseBtn.Text = "Pause";
+            this.pauseBtn.UseVisualStyleBackColor = true;
+            this.pauseBtn.Click += new System.EventHandler(this.pauseBtn_Click);
             // 
             // SaveBtn
             // 
@@ -92,9 +92,9 @@ namespace VoiceToText
             this.ClientSize = new System.Drawing.Size(1340, 681);
             this.Controls.Add(this.SaveBtn);
             this.Controls.Add(this.resumeBtn);
-            this.Controls.Add(this.Conversion_Stop);
+            this.Controls.Add(this.pauseBtn);
             this.Controls.Add(this.textBoxResult);
-            this.Controls.Add(this.Convertion);
+            this.Controls.Add(this.startBtn);
             this.Name = "Voice_To_Text";
             this.Text = "Voice_To_Text";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Voice_To_Text_FormClosing);
@@ -104,9 +104,9 @@ namespace VoiceToText
         }
 
         #endregion
-        private System.Windows.Forms.Button Convertion;
+        private System.Windows.Forms.Button startBtn;
         private System.Windows.Forms.TextBox textBoxResult;
-        private System.Windows.Forms.Button Conversion_Stop;
+        private System.Windows.Forms.Button pauseBtn;
         private System.Windows.Forms.Button SaveBtn;
         private System.Windows.Forms.Button resumeBtn;
     }

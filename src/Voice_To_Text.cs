@@ -24,7 +24,7 @@ namespace VoiceToText
             voice.Dispose();
         }
 
-        private void Convertion_Click(object sender, EventArgs e)
+        private void startBtn_Click(object sender, EventArgs e)
         {
             try
             {
@@ -39,7 +39,7 @@ namespace VoiceToText
             }
         }
 
-        private void Conversion_Stop_Click(object sender, EventArgs e)
+        private void pauseBtn_Click(object sender, EventArgs e)
         {
             try
             {

@@ -105,9 +105,9 @@ namespace VoiceToText.Tests
             string folder = SpeechFolder();
             using (var form = Open("Hello"))
             {
-                Click(form, "Convertion");
+                Click(form, "startBtn");
                 form.Controls["textBoxResult"].Text = "Hello, this second text is a good deal longer than the first one";
-                Click(form, "Convertion");
+                Click(form, "startBtn");
                 long first = Reading(folder, 1), second = Reading(folder, 2);
                 Assert.InRange(first, 1, second - 1);
             }
@@ -118,8 +118,8 @@ namespace VoiceToText.Tests
         {
             string folder = SpeechFolder();
             var form = Open(string.Concat(Enumerable.Repeat("A long text to read. ", 500)));
-            Click(form, "Convertion");
-            Click(form, "Convertion");
+            Click(form, "startBtn");
+            Click(form, "startBtn");
             form.Close();
             Assert.Equal(0, Reading(folder, 2, tries: 30));
         }
@@ -130,8 +130,8 @@ namespace VoiceToText.Tests
             string folder = SpeechFolder();
             using (var form = Open("Held words"))
             {
-                Click(form, "Conversion_Stop");
-                Click(form, "Convertion");
+                Click(form, "pauseBtn");
+                Click(form, "startBtn");
                 Assert.Equal(0, Reading(folder, 1, tries: 15));
                 Click(form, "resumeBtn");
                 Assert.NotEqual(0, Reading(folder, 1));
