@@ -76,10 +76,9 @@ namespace VoiceToText
                     if (sfd.ShowDialog() == DialogResult.OK)
                     {
                         string pathname = sfd.FileName;
-                        string writedata = textBoxResult.Text;
                         // WriteAllText overwrites an existing file at the chosen path without
                         // asking again beyond the dialog's own prompt.
-                        System.IO.File.WriteAllText(pathname, writedata);
+                        System.IO.File.WriteAllText(pathname, textBoxResult.Text);
                         MessageBox.Show(text: "Text saved to " + pathname, caption: "Success", buttons: MessageBoxButtons.OK, icon: MessageBoxIcon.Asterisk);
                     }
                 }
